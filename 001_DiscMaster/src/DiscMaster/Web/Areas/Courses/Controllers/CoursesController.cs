@@ -1,0 +1,276 @@
+using System.Linq;
+using System.Web.Mvc;
+using DiscMaster.Web.Models;
+using System;
+
+namespace DiscMaster.Web.Areas.Courses.Controllers
+{
+    public class CoursesController : Controller
+    {
+        DiscMasterRepository repository = new DiscMasterRepository();
+
+        public ActionResult Index()
+        {
+            var courses = repository.FindAllCourses().ToList();
+
+            if (courses.Count == 0)
+            {
+                return View("NoData");
+            }
+
+            return View("Index", courses);
+        }
+
+        public ActionResult Details(string id)
+        {
+            if (!String.IsNullOrEmpty(id))
+            {
+                Course course = repository.GetCourse(id);
+
+                if (course == null)
+                {
+                    return View("NotFound");
+                }
+
+                return View("Details", course);
+            }
+
+            return View("NotFound");
+        }
+
+        [Authorize]
+        public ActionResult Create()
+        {
+            var course = new Course();
+
+            return View(course);
+        }
+
+        [AcceptVerbs(HttpVerbs.Post), Authorize]
+        public ActionResult Create(Course course)
+        {
+            if (ModelState.IsValid)
+            {
+                try
+                {
+                    course.courseid = Guid.NewGuid();
+
+                    UpdateModel(course);
+
+                    course.createdby = repository.GetLoggedOnPlayer().UserId;
+
+                    repository.AddCourse(course);
+
+                    repository.Save();
+
+                    return RedirectToAction("Details", new { id = course.courseid });
+                }
+                catch (Exception e)
+                {
+                    ViewData["Error"] = e.Message;
+                    return View(course);
+                }
+            }
+
+            return View(course);
+        }
+
+        [Authorize]
+        public ActionResult CreateLayout(string id)
+        {
+            var courselayout = new CourseLayout();
+            
+            return View(courselayout);
+        }
+
+        [Authorize, AcceptVerbs(HttpVerbs.Post)]
+        public ActionResult CreateLayout(string id, CourseLayout courselayout)
+        {
+            if (ModelState.IsValid)
+            {
+                try
+                {
+                    var course = repository.GetCourse(id);
+
+                    courselayout.layoutid = Guid.NewGuid();
+
+                    UpdateModel(courselayout);
+
+                    courselayout.courseid = course.courseid;
+
+                    // add all holes to the layout
+                    for (int i = 0; i < 18; i++)
+                        courselayout.Holes.Add(new Hole() { holeid = Guid.NewGuid(), courseid = course.courseid, layoutid = courselayout.layoutid, number = i });
+
+
+                    repository.AddCourseLayout(courselayout);
+
+                    repository.Save();
+
+                    return RedirectToAction("EditLayout", new { id = courselayout.layoutid });
+                }
+                catch (Exception e)
+                {
+                    ViewData["Error"] = e.Message;
+                    return View(courselayout);
+                }
+            }
+
+            return View(courselayout);
+        }
+
+        [Authorize]
+        public ActionResult EditLayout(string id)
+        {
+            CourseLayout courselayout = repository.GetCourseLayout(id);
+
+            if (courselayout == null)
+            {
+                return View("NotFound");
+            }
+
+            if (repository.GetLoggedOnPlayer().UserId != courselayout.Course.createdby)
+            {
+                return View("OnlyOwner");
+            }
+
+            return View(courselayout);
+        }
+
+        [AcceptVerbs(HttpVerbs.Post), Authorize]
+        public ActionResult EditLayout(string id, FormCollection collection)
+        {
+            CourseLayout courselayout = repository.GetCourseLayout(id);
+
+            if (courselayout == null)
+            {
+                return View("NotFound");
+            }
+
+            if (repository.GetLoggedOnPlayer().UserId != courselayout.Course.createdby)
+            {
+                return View("OnlyOwner");
+            }
+
+            try
+            {
+                UpdateModel(courselayout);
+
+                repository.Save();
+
+                return RedirectToAction("Details", new { id = courselayout.Course.courseid });
+            }
+            catch
+            {
+                return View(courselayout);
+            }
+        }
+
+        [Authorize]
+        public ActionResult DeleteLayout(string id)
+        {
+            Course course = repository.GetCourse(id);
+
+            if (course == null)
+                return View("NotFound");
+
+            if (repository.GetLoggedOnPlayer().UserId != course.createdby)
+                return View("OnlyOwner");
+
+            return View(course);
+        }
+
+        [Authorize, AcceptVerbs(HttpVerbs.Post)]
+        public ActionResult DeleteLayout(string id, string confirmButton)
+        {
+            Course course = repository.GetCourse(id);
+
+            if (course == null)
+                return View("NotFound");
+
+            if (repository.GetLoggedOnPlayer().UserId != course.createdby)
+                return View("OnlyOwner");
+
+            repository.DeleteCourse(course);
+            repository.Save();
+            return View("DeletedLayout");
+        }
+
+        [Authorize]
+        public ActionResult Edit(string id)
+        {
+            Course course = repository.GetCourse(id);
+
+            if (course == null)
+            {
+                return View("NotFound");
+            }
+
+            if (repository.GetLoggedOnPlayer().UserId != course.createdby)
+            {
+                return View("OnlyOwner");
+            }
+
+            return View(course);
+        }
+
+        [AcceptVerbs(HttpVerbs.Post), Authorize]
+        public ActionResult Edit(string id, FormCollection collection)
+        {
+            Course course = repository.GetCourse(id);
+
+            if (course == null)
+            {
+                return View("NotFound");
+            }
+            
+            if (repository.GetLoggedOnPlayer().UserId != course.createdby)
+            {
+                return View("OnlyOwner");
+            }
+
+            try
+            {
+                UpdateModel(course);
+
+                repository.Save();
+
+                return RedirectToAction("Details", new { id = course.courseid });
+            }
+            catch
+            {
+                return View(course);
+            }
+        }
+
+        [Authorize]
+        public ActionResult Delete(string id)
+        {
+            Course course = repository.GetCourse(id);
+
+            if (course == null)
+                return View("NotFound");
+
+            if (repository.GetLoggedOnPlayer().UserId != course.createdby)
+                return View("OnlyOwner");
+            
+            return View(course);
+        }
+
+        [Authorize, AcceptVerbs(HttpVerbs.Post)]
+        public ActionResult Delete(string id, string confirmButton)
+        {
+            Course course = repository.GetCourse(id);
+
+            if (course == null)
+                return View("NotFound");
+
+            if (repository.GetLoggedOnPlayer().UserId != course.createdby)
+                return View("OnlyOwner");
+
+            repository.DeleteCourse(course);
+            repository.Save();
+            return View("Deleted");
+        }
+    }
+}
