@@ -5,6 +5,9 @@ using System.ComponentModel.DataAnnotations;
 
 namespace DiscMaster.Web.Models
 {
+    [MetadataType(typeof(CourseLayout_MetaData))]
+    public partial class CourseLayout { }
+
     /// <summary>
     /// Data Annotations metadata for the CourseLayout entity; the attributes only apply where the
     /// entity class points to this type as its metadata.

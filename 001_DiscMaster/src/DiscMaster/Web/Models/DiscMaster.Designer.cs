@@ -8,7 +8,6 @@ namespace DiscMaster.Web.Models {
 	using System.ComponentModel;
 	using System;
 
-	[System.ComponentModel.DataAnnotations.MetadataTypeAttribute(typeof(Hole_MetaData))]
 	[global::System.Data.Linq.Mapping.TableAttribute(Name="dbo.Holes")]
 	public partial class Hole : INotifyPropertyChanging, INotifyPropertyChanged
 	{
@@ -326,7 +325,6 @@ namespace DiscMaster.Web.Models {
 	}
 
     [global::System.Data.Linq.Mapping.TableAttribute(Name="dbo.Matches")]
-	[System.ComponentModel.DataAnnotations.MetadataTypeAttribute(typeof(Match_MetaData))]
     public partial class Match : INotifyPropertyChanging, INotifyPropertyChanged
     {
 		

@@ -12,7 +12,7 @@ namespace DiscMaster.Web.Models
     public class DiscMasterRepository
     {
 
-        private DiscMasterDataContext db = new DiscMasterDataContext();
+        private DiscMasterDataContext db = new DiscMasterDataContext(SqlServer.Database.Open("DiscMasterConnectionString1"));
 
         // ************** Start FIND ************** //
 
@@ -246,8 +246,7 @@ namespace DiscMaster.Web.Models
 
         public void DeleteCourse(Course course)
         {
-            // Only the layouts are queued here, not their holes; holes left under a layout may
-            // block the submit.
+            db.Holes.DeleteAllOnSubmit(course.Holes);
             db.CourseLayouts.DeleteAllOnSubmit(course.CourseLayouts);
             // Throws if the course has no CourseDetail.
             db.CourseDetails.DeleteOnSubmit(course.CourseDetail); 

@@ -100,7 +100,7 @@ namespace DiscMaster.Web.Areas.Courses.Controllers
 
                     // add all holes to the layout
                     for (int i = 0; i < 18; i++)
-                        courselayout.Holes.Add(new Hole() { holeid = Guid.NewGuid(), courseid = course.courseid, layoutid = courselayout.layoutid, number = i });
+                        courselayout.Holes.Add(new Hole() { holeid = Guid.NewGuid(), courseid = course.courseid, layoutid = courselayout.layoutid, number = i + 1 });
 
 
                     repository.AddCourseLayout(courselayout);
@@ -169,29 +169,29 @@ namespace DiscMaster.Web.Areas.Courses.Controllers
         [Authorize]
         public ActionResult DeleteLayout(string id)
         {
-            Course course = repository.GetCourse(id);
+            CourseLayout courselayout = repository.GetCourseLayout(id);
 
-            if (course == null)
+            if (courselayout == null)
                 return View("NotFound");
 
-            if (repository.GetLoggedOnPlayer().UserId != course.createdby)
+            if (repository.GetLoggedOnPlayer().UserId != courselayout.Course.createdby)
                 return View("OnlyOwner");
 
-            return View(course);
+            return View(courselayout);
         }
 
         [Authorize, AcceptVerbs(HttpVerbs.Post)]
         public ActionResult DeleteLayout(string id, string confirmButton)
         {
-            Course course = repository.GetCourse(id);
+            CourseLayout courselayout = repository.GetCourseLayout(id);
 
-            if (course == null)
+            if (courselayout == null)
                 return View("NotFound");
 
-            if (repository.GetLoggedOnPlayer().UserId != course.createdby)
+            if (repository.GetLoggedOnPlayer().UserId != courselayout.Course.createdby)
                 return View("OnlyOwner");
 
-            repository.DeleteCourse(course);
+            repository.DeleteCourseLayout(courselayout);
             repository.Save();
             return View("DeletedLayout");
         }

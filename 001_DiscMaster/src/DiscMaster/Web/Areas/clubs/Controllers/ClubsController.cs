@@ -73,7 +73,7 @@ namespace DiscMaster.Web.Areas.Clubs.Controllers
 
                     repository.AddClub(club);
                     repository.Save();
-                    return RedirectToAction("Details", new { club.clubid });
+                    return RedirectToAction("Details", new { id = club.clubid });
                 }
                 catch (Exception ex)
                 {
@@ -116,7 +116,7 @@ namespace DiscMaster.Web.Areas.Clubs.Controllers
                 // creator.
                 UpdateModel(club, null, null, serverAssignedProperties);
                 repository.Save();
-                return RedirectToAction("Details", new { club.clubid });
+                return RedirectToAction("Details", new { id = club.clubid });
             }
             catch
             {

@@ -1,0 +1,5 @@
+<%@ Page Language="C#" MasterPageFile="~/Views/Shared/Site.Master" Inherits="System.Web.Mvc.ViewPage<Course>" %>
+<asp:Content ContentPlaceHolderID="MainContent" runat="server">
+    <h2>Edit the course</h2>
+    <% Html.RenderPartial("CourseForm"); %>
+</asp:Content>

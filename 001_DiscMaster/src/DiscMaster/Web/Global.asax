@@ -1,0 +1,1 @@
+<%@ Application Codebehind="Global.asax.cs" Inherits="DiscMaster.Web.MvcApplication" Language="C#" %>
