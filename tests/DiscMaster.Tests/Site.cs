@@ -19,6 +19,9 @@ namespace DiscMaster.Tests
 
         private readonly HttpClient client = new HttpClient(new HttpClientHandler { CookieContainer = new CookieContainer() }) { BaseAddress = Site };
 
+        /// <summary>The user name that Register signed in with.</summary>
+        public string Name { get; private set; }
+
         /// <summary>The path of the last page reached, after redirects.</summary>
         public string Path { get; private set; }
 
@@ -53,8 +56,8 @@ namespace DiscMaster.Tests
         /// <summary>A new user, registered and signed in.</summary>
         public static Browser Register(string prefix)
         {
-            var browser = new Browser();
-            browser.Post("Account/Register", "username", Unique(prefix), "email", prefix + "@example.org", "password", "secret1", "confirmPassword", "secret1");
+            var browser = new Browser { Name = Unique(prefix) };
+            browser.Post("Account/Register", "username", browser.Name, "email", prefix + "@example.org", "password", "secret1", "confirmPassword", "secret1");
             Assert.Equal("/", browser.Path);
             return browser;
         }
@@ -86,13 +89,19 @@ namespace DiscMaster.Tests
     {
         public static void Execute(string sql, params object[] values)
         {
+            Scalar(sql, values);
+        }
+
+        /// <summary>Runs the SQL, its values given as @p0, @p1..., and returns its first value.</summary>
+        public static object Scalar(string sql, params object[] values)
+        {
             using (var connection = new SqliteConnection("Data Source=" + Environment.GetEnvironmentVariable("DISCMASTER_DB") + ";BinaryGUID=False"))
             using (var command = new SqliteCommand(sql, connection))
             {
                 connection.Open();
                 for (int i = 0; i < values.Length; i++)
                     command.Parameters.AddWithValue("@p" + i, values[i]);
-                command.ExecuteNonQuery();
+                return command.ExecuteScalar();
             }
         }
     }
