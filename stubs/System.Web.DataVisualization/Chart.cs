@@ -1,5 +1,6 @@
 // Stand-in for System.Web.UI.DataVisualization.Charting, which neither Mono nor NuGet serves.
-// It draws no picture: the chart renders each series' name and points as a plain HTML table.
+// It draws no picture: the chart renders each series as a plain HTML table, its name as the
+// caption, the points' x values in one row and their y values in the next.
 using System.Collections.Generic;
 using System.Web;
 using System.Web.UI;
@@ -49,10 +50,13 @@ namespace System.Web.UI.DataVisualization.Charting
             writer.Write("<div id=\"{0}\" class=\"chart\">", ID);
             foreach (var s in series)
             {
-                writer.Write("<table class=\"series {0}\"><caption>{1}</caption>", s.ChartType, HttpUtility.HtmlEncode(s.Name));
+                writer.Write("<table class=\"series {0}\"><caption>{1}</caption><tr>", s.ChartType, HttpUtility.HtmlEncode(s.Name));
                 foreach (var point in s.Points)
-                    writer.Write("<tr><th>{0}</th><td>{1}</td></tr>", point.Key, point.Value);
-                writer.Write("</table>");
+                    writer.Write("<th>{0}</th>", point.Key);
+                writer.Write("</tr><tr>");
+                foreach (var point in s.Points)
+                    writer.Write("<td>{0}</td>", point.Value);
+                writer.Write("</tr></table>");
             }
             writer.Write("</div>");
         }

@@ -82,7 +82,8 @@ namespace DiscMaster.Tests
             Assert.Equal("/matches/Matches/Details/" + id, guest.Path);
             Assert.Matches("<li>" + guest.Name + ": 53, first</li>\\s*<li>" + host.Name + ": 72, second</li>", page);
             Assert.Matches("<caption>par</caption>.*<caption>(" + host.Name + "|" + guest.Name + ")</caption>.*<caption>(" + host.Name + "|" + guest.Name + ")</caption>", page);
-            Assert.Contains("<tr><th>1</th><td>2</td></tr><tr><th>2</th><td>3</td></tr>", page);
+            Assert.Contains("<caption>" + guest.Name + "</caption><tr><th>1</th><th>2</th>", page);
+            Assert.Contains("</tr><tr><td>2</td><td>3</td><td>3</td>", page);
 
             Assert.Contains("value=\"windy\"", host.Get("matches/Matches/Results/" + id));
             page = PostResults(host, id, "1", "2");

@@ -44,7 +44,7 @@ namespace Extensions
                 case 7:
                     return "seventh";
                 case 8:
-                    return "eigth";
+                    return "eighth";
                 default:
                     return "?";
             }
