@@ -1,3 +1,4 @@
+using System.Collections.Generic;
 using Xunit;
 
 namespace DiscMaster.Tests
@@ -82,10 +83,27 @@ namespace DiscMaster.Tests
             Assert.Contains("<tr class=\"hole\"><td>1</td>", page);
             Assert.Contains("<tr class=\"hole\"><td>18</td>", page);
 
-            page = user.Post("courses/Courses/EditLayout/" + layout, "name", "Blue", "description", "Short tees");
+            var fields = new List<string> { "name", "Blue", "description", "Short tees" };
+            for (int hole = 1; hole <= 18; hole++)
+                fields.AddRange(new[] { "hole" + hole + ".par", hole == 1 ? "4" : "3", "hole" + hole + ".length", "80", "hole" + hole + ".difficulty", "" });
+            page = user.Post("courses/Courses/EditLayout/" + layout, fields.ToArray());
             Assert.Equal("/courses/Courses/Details/" + id, user.Path);
             Assert.Contains("<h3>Blue</h3>", page);
             Assert.Contains("Short tees", page);
+            Assert.Contains("<tr class=\"hole\"><td>1</td><td>4</td><td>80</td><td></td></tr>", page);
+            Assert.Contains("<tr class=\"hole\"><td>18</td><td>3</td><td>80</td><td></td></tr>", page);
+
+            page = user.Post("matches/Matches/Create", "name", "Par cup", "matchdate", "2099-01-01", "courseid", id, "layoutid", layout, "description", "");
+            Assert.Contains("<caption>par</caption><tr><th>1</th><th>2</th>", page);
+            Assert.Contains("</tr><tr><td>4</td><td>3</td><td>3</td>", page);
+
+            page = user.Post("courses/Courses/EditLayout/" + layout, "name", "Green", "hole1.par", "5", "hole2.length", "5000");
+            Assert.Equal("/courses/Courses/EditLayout/" + layout, user.Path);
+            Assert.Contains("The field Length must be between 0 and 1000.", page);
+            page = user.Get("courses/Courses/Details/" + id);
+            Assert.Contains("<h3>Blue</h3>", page);
+            Assert.Contains("<tr class=\"hole\"><td>1</td><td>4</td><td>80</td>", page);
+            Assert.Contains("<tr class=\"hole\"><td>2</td><td>3</td><td>80</td>", page);
         }
 
         [Fact]

@@ -156,6 +156,10 @@ namespace DiscMaster.Web.Areas.Courses.Controllers
             {
                 UpdateModel(courselayout);
 
+                // Each hole is posted as hole{number}.par, hole{number}.length and hole{number}.difficulty.
+                foreach (Hole hole in courselayout.Holes)
+                    UpdateModel(hole, "hole" + hole.number, new[] { "par", "length", "difficulty" });
+
                 repository.Save();
 
                 return RedirectToAction("Details", new { id = courselayout.Course.courseid });
