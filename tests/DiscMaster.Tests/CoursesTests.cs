@@ -63,7 +63,10 @@ namespace DiscMaster.Tests
             foreach (var path in new[] { "Edit/" + id, "Delete/" + id, "EditLayout/" + layout, "DeleteLayout/" + layout })
                 Assert.Contains("Only the owner", other.Get("courses/Courses/" + path));
             Assert.Contains("Only the owner", other.Post("courses/Courses/Delete/" + id, "confirmButton", "Delete"));
-            Assert.Contains("<h2>Owned park</h2>", other.Get("courses/Courses/Details/" + id));
+            Assert.Contains("Only the owner", other.Post("courses/Courses/CreateLayout/" + id, "name", "Intruder", "description", ""));
+            var page = other.Get("courses/Courses/Details/" + id);
+            Assert.Contains("<h2>Owned park</h2>", page);
+            Assert.DoesNotContain("Intruder", page);
 
             var visitor = new Browser();
             visitor.Get("courses/Courses/Edit/" + id);

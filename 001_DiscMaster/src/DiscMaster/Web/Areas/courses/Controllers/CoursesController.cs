@@ -55,7 +55,7 @@ namespace DiscMaster.Web.Areas.Courses.Controllers
                 {
                     course.courseid = Guid.NewGuid();
 
-                    UpdateModel(course);
+                    UpdateModel(course, null, null, new[] { "courseid" });
 
                     course.createdby = repository.GetLoggedOnPlayer().UserId;
 
@@ -92,9 +92,12 @@ namespace DiscMaster.Web.Areas.Courses.Controllers
                 {
                     var course = repository.GetCourse(id);
 
+                    if (repository.GetLoggedOnPlayer().UserId != course.createdby)
+                        return View("OnlyOwner");
+
                     courselayout.layoutid = Guid.NewGuid();
 
-                    UpdateModel(courselayout);
+                    UpdateModel(courselayout, null, null, new[] { "layoutid" });
 
                     courselayout.courseid = course.courseid;
 
@@ -241,8 +244,9 @@ namespace DiscMaster.Web.Areas.Courses.Controllers
 
                 return RedirectToAction("Details", new { id = course.courseid });
             }
-            catch
+            catch (Exception e)
             {
+                ViewData["Error"] = e.Message;
                 return View(course);
             }
         }
