@@ -203,36 +203,36 @@ namespace DiscMaster.Web.Models
 		
     #region Extensibility Method Definitions
     partial void OnCreated();
-    partial void oncourseidChanging(System.Guid value);
-    partial void oncourseidChanged();
-    partial void oncityChanging(string value);
-    partial void oncityChanged();
-    partial void onaddressChanging(string value);
-    partial void onaddressChanged();
-    partial void oncountryChanging(string value);
-    partial void oncountryChanged();
-    partial void onwebsiteChanging(string value);
-    partial void onwebsiteChanged();
-    partial void onemailChanging(string value);
-    partial void onemailChanged();
-    partial void onphoneChanging(string value);
-    partial void onphoneChanged();
-    partial void onlongitudeChanging(string value);
-    partial void onlongitudeChanged();
-    partial void onlatitudeChanging(string value);
-    partial void onlatitudeChanged();
-    partial void onmaplinkChanging(string value);
-    partial void onmaplinkChanged();
-    partial void onyr_weatherChanging(string value);
-    partial void onyr_weatherChanged();
-    partial void ondescriptionChanging(string value);
-    partial void ondescriptionChanged();
-    partial void onshopChanging(System.Nullable<bool> value);
-    partial void onshopChanged();
-    partial void onrestaurantChanging(System.Nullable<bool> value);
-    partial void onrestaurantChanged();
-    partial void ondrivingrangeChanging(System.Nullable<bool> value);
-    partial void ondrivingrangeChanged();
+    partial void OncourseidChanging(System.Guid value);
+    partial void OncourseidChanged();
+    partial void OncityChanging(string value);
+    partial void OncityChanged();
+    partial void OnaddressChanging(string value);
+    partial void OnaddressChanged();
+    partial void OncountryChanging(string value);
+    partial void OncountryChanged();
+    partial void OnwebsiteChanging(string value);
+    partial void OnwebsiteChanged();
+    partial void OnemailChanging(string value);
+    partial void OnemailChanged();
+    partial void OnphoneChanging(string value);
+    partial void OnphoneChanged();
+    partial void OnlongitudeChanging(string value);
+    partial void OnlongitudeChanged();
+    partial void OnlatitudeChanging(string value);
+    partial void OnlatitudeChanged();
+    partial void OnmaplinkChanging(string value);
+    partial void OnmaplinkChanged();
+    partial void Onyr_weatherChanging(string value);
+    partial void Onyr_weatherChanged();
+    partial void OndescriptionChanging(string value);
+    partial void OndescriptionChanged();
+    partial void OnshopChanging(System.Nullable<bool> value);
+    partial void OnshopChanged();
+    partial void OnrestaurantChanging(System.Nullable<bool> value);
+    partial void OnrestaurantChanged();
+    partial void OndrivingrangeChanging(System.Nullable<bool> value);
+    partial void OndrivingrangeChanged();
     #endregion
 
 		public CourseDetail()
@@ -256,11 +256,11 @@ namespace DiscMaster.Web.Models
 					{
 						throw new System.Data.Linq.ForeignKeyReferenceAlreadyHasValueException();
 					}
-					this.oncourseidChanging(value);
+					this.OncourseidChanging(value);
 					this.SendPropertyChanging();
 					this._courseid = value;
 					this.SendPropertyChanged("courseid");
-					this.oncourseidChanged();
+					this.OncourseidChanged();
 				}
 			}
 		}
@@ -276,11 +276,11 @@ namespace DiscMaster.Web.Models
 			{
 				if ((this._city != value))
 				{
-					this.oncityChanging(value);
+					this.OncityChanging(value);
 					this.SendPropertyChanging();
 					this._city = value;
 					this.SendPropertyChanged("city");
-					this.oncityChanged();
+					this.OncityChanged();
 				}
 			}
 		}
@@ -296,11 +296,11 @@ namespace DiscMaster.Web.Models
 			{
 				if ((this._address != value))
 				{
-					this.onaddressChanging(value);
+					this.OnaddressChanging(value);
 					this.SendPropertyChanging();
 					this._address = value;
 					this.SendPropertyChanged("address");
-					this.onaddressChanged();
+					this.OnaddressChanged();
 				}
 			}
 		}
@@ -316,11 +316,11 @@ namespace DiscMaster.Web.Models
 			{
 				if ((this._country != value))
 				{
-					this.oncountryChanging(value);
+					this.OncountryChanging(value);
 					this.SendPropertyChanging();
 					this._country = value;
 					this.SendPropertyChanged("country");
-					this.oncountryChanged();
+					this.OncountryChanged();
 				}
 			}
 		}
@@ -336,11 +336,11 @@ namespace DiscMaster.Web.Models
 			{
 				if ((this._website != value))
 				{
-					this.onwebsiteChanging(value);
+					this.OnwebsiteChanging(value);
 					this.SendPropertyChanging();
 					this._website = value;
 					this.SendPropertyChanged("website");
-					this.onwebsiteChanged();
+					this.OnwebsiteChanged();
 				}
 			}
 		}
@@ -356,11 +356,11 @@ namespace DiscMaster.Web.Models
 			{
 				if ((this._email != value))
 				{
-					this.onemailChanging(value);
+					this.OnemailChanging(value);
 					this.SendPropertyChanging();
 					this._email = value;
 					this.SendPropertyChanged("email");
-					this.onemailChanged();
+					this.OnemailChanged();
 				}
 			}
 		}
@@ -376,11 +376,11 @@ namespace DiscMaster.Web.Models
 			{
 				if ((this._phone != value))
 				{
-					this.onphoneChanging(value);
+					this.OnphoneChanging(value);
 					this.SendPropertyChanging();
 					this._phone = value;
 					this.SendPropertyChanged("phone");
-					this.onphoneChanged();
+					this.OnphoneChanged();
 				}
 			}
 		}
@@ -396,11 +396,11 @@ namespace DiscMaster.Web.Models
 			{
 				if ((this._longitude != value))
 				{
-					this.onlongitudeChanging(value);
+					this.OnlongitudeChanging(value);
 					this.SendPropertyChanging();
 					this._longitude = value;
 					this.SendPropertyChanged("longitude");
-					this.onlongitudeChanged();
+					this.OnlongitudeChanged();
 				}
 			}
 		}
@@ -416,11 +416,11 @@ namespace DiscMaster.Web.Models
 			{
 				if ((this._latitude != value))
 				{
-					this.onlatitudeChanging(value);
+					this.OnlatitudeChanging(value);
 					this.SendPropertyChanging();
 					this._latitude = value;
 					this.SendPropertyChanged("latitude");
-					this.onlatitudeChanged();
+					this.OnlatitudeChanged();
 				}
 			}
 		}
@@ -436,11 +436,11 @@ namespace DiscMaster.Web.Models
 			{
 				if ((this._maplink != value))
 				{
-					this.onmaplinkChanging(value);
+					this.OnmaplinkChanging(value);
 					this.SendPropertyChanging();
 					this._maplink = value;
 					this.SendPropertyChanged("maplink");
-					this.onmaplinkChanged();
+					this.OnmaplinkChanged();
 				}
 			}
 		}
@@ -456,11 +456,11 @@ namespace DiscMaster.Web.Models
 			{
 				if ((this._yr_weather != value))
 				{
-					this.onyr_weatherChanging(value);
+					this.Onyr_weatherChanging(value);
 					this.SendPropertyChanging();
 					this._yr_weather = value;
 					this.SendPropertyChanged("yr_weather");
-					this.onyr_weatherChanged();
+					this.Onyr_weatherChanged();
 				}
 			}
 		}
@@ -476,11 +476,11 @@ namespace DiscMaster.Web.Models
 			{
 				if ((this._description != value))
 				{
-					this.ondescriptionChanging(value);
+					this.OndescriptionChanging(value);
 					this.SendPropertyChanging();
 					this._description = value;
 					this.SendPropertyChanged("description");
-					this.ondescriptionChanged();
+					this.OndescriptionChanged();
 				}
 			}
 		}
@@ -496,11 +496,11 @@ namespace DiscMaster.Web.Models
 			{
 				if ((this._shop != value))
 				{
-					this.onshopChanging(value);
+					this.OnshopChanging(value);
 					this.SendPropertyChanging();
 					this._shop = value;
 					this.SendPropertyChanged("shop");
-					this.onshopChanged();
+					this.OnshopChanged();
 				}
 			}
 		}
@@ -516,11 +516,11 @@ namespace DiscMaster.Web.Models
 			{
 				if ((this._restaurant != value))
 				{
-					this.onrestaurantChanging(value);
+					this.OnrestaurantChanging(value);
 					this.SendPropertyChanging();
 					this._restaurant = value;
 					this.SendPropertyChanged("restaurant");
-					this.onrestaurantChanged();
+					this.OnrestaurantChanged();
 				}
 			}
 		}
@@ -536,11 +536,11 @@ namespace DiscMaster.Web.Models
 			{
 				if ((this._drivingrange != value))
 				{
-					this.ondrivingrangeChanging(value);
+					this.OndrivingrangeChanging(value);
 					this.SendPropertyChanging();
 					this._drivingrange = value;
 					this.SendPropertyChanged("drivingrange");
-					this.ondrivingrangeChanged();
+					this.OndrivingrangeChanged();
 				}
 			}
 		}
@@ -622,14 +622,14 @@ namespace DiscMaster.Web.Models
 		
     #region Extensibility Method Definitions
     partial void OnCreated();
-    partial void onlayoutidChanging(System.Guid value);
-    partial void onlayoutidChanged();
-    partial void oncourseidChanging(System.Guid value);
-    partial void oncourseidChanged();
-    partial void onnameChanging(string value);
-    partial void onnameChanged();
-    partial void ondescriptionChanging(string value);
-    partial void ondescriptionChanged();
+    partial void OnlayoutidChanging(System.Guid value);
+    partial void OnlayoutidChanged();
+    partial void OncourseidChanging(System.Guid value);
+    partial void OncourseidChanged();
+    partial void OnnameChanging(string value);
+    partial void OnnameChanged();
+    partial void OndescriptionChanging(string value);
+    partial void OndescriptionChanged();
     #endregion
 
 		public CourseLayout()
@@ -651,11 +651,11 @@ namespace DiscMaster.Web.Models
 			{
 				if ((this._layoutid != value))
 				{
-					this.onlayoutidChanging(value);
+					this.OnlayoutidChanging(value);
 					this.SendPropertyChanging();
 					this._layoutid = value;
 					this.SendPropertyChanged("layoutid");
-					this.onlayoutidChanged();
+					this.OnlayoutidChanged();
 				}
 			}
 		}
@@ -675,11 +675,11 @@ namespace DiscMaster.Web.Models
 					{
 						throw new System.Data.Linq.ForeignKeyReferenceAlreadyHasValueException();
 					}
-					this.oncourseidChanging(value);
+					this.OncourseidChanging(value);
 					this.SendPropertyChanging();
 					this._courseid = value;
 					this.SendPropertyChanged("courseid");
-					this.oncourseidChanged();
+					this.OncourseidChanged();
 				}
 			}
 		}
@@ -695,11 +695,11 @@ namespace DiscMaster.Web.Models
 			{
 				if ((this._name != value))
 				{
-					this.onnameChanging(value);
+					this.OnnameChanging(value);
 					this.SendPropertyChanging();
 					this._name = value;
 					this.SendPropertyChanged("name");
-					this.onnameChanged();
+					this.OnnameChanged();
 				}
 			}
 		}
@@ -715,11 +715,11 @@ namespace DiscMaster.Web.Models
 			{
 				if ((this._description != value))
 				{
-					this.ondescriptionChanging(value);
+					this.OndescriptionChanging(value);
 					this.SendPropertyChanging();
 					this._description = value;
 					this.SendPropertyChanged("description");
-					this.ondescriptionChanged();
+					this.OndescriptionChanged();
 				}
 			}
 		}
@@ -861,12 +861,12 @@ namespace DiscMaster.Web.Models
 		
     #region Extensibility Method Definitions
     partial void OnCreated();
-    partial void oncourseidChanging(System.Guid value);
-    partial void oncourseidChanged();
-    partial void onnameChanging(string value);
-    partial void onnameChanged();
-    partial void oncreatedbyChanging(System.Guid value);
-    partial void oncreatedbyChanged();
+    partial void OncourseidChanging(System.Guid value);
+    partial void OncourseidChanged();
+    partial void OnnameChanging(string value);
+    partial void OnnameChanged();
+    partial void OncreatedbyChanging(System.Guid value);
+    partial void OncreatedbyChanged();
     #endregion
 
 		public Course()
@@ -898,11 +898,11 @@ namespace DiscMaster.Web.Models
 					{
 						throw new System.Data.Linq.ForeignKeyReferenceAlreadyHasValueException();
 					}
-					this.oncourseidChanging(value);
+					this.OncourseidChanging(value);
 					this.SendPropertyChanging();
 					this._courseid = value;
 					this.SendPropertyChanged("courseid");
-					this.oncourseidChanged();
+					this.OncourseidChanged();
 				}
 			}
 		}
@@ -918,11 +918,11 @@ namespace DiscMaster.Web.Models
 			{
 				if ((this._name != value))
 				{
-					this.onnameChanging(value);
+					this.OnnameChanging(value);
 					this.SendPropertyChanging();
 					this._name = value;
 					this.SendPropertyChanged("name");
-					this.onnameChanged();
+					this.OnnameChanged();
 				}
 			}
 		}
@@ -942,11 +942,11 @@ namespace DiscMaster.Web.Models
 					{
 						throw new System.Data.Linq.ForeignKeyReferenceAlreadyHasValueException();
 					}
-					this.oncreatedbyChanging(value);
+					this.OncreatedbyChanging(value);
 					this.SendPropertyChanging();
 					this._createdby = value;
 					this.SendPropertyChanged("createdby");
-					this.oncreatedbyChanged();
+					this.OncreatedbyChanged();
 				}
 			}
 		}
