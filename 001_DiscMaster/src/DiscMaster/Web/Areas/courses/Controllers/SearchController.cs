@@ -18,7 +18,7 @@ namespace DiscMaster.Web.Areas.Courses.Controllers
             var jsonCourses = repository.FindAllCourses().ToList().Select(
                 course => new JsonCourses
                 {
-                    CourseID = (course.courseid).ToString(),
+                    CourseID = course.courseid.ToString(),
                     Latitude = course.CourseDetail.latitude,
                     Longitude = course.CourseDetail.longitude,
                     Title = course.name,
