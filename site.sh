@@ -7,7 +7,7 @@
 # WEB_ROOT serves another copy of the web root (the tests use one with a fresh database).
 set -e
 here=$(cd "$(dirname "$0")" && pwd)
-web=${WEB_ROOT:-$here/001_DiscMaster/src/DiscMaster/Web}
+web=${WEB_ROOT:-$here/src/DiscMaster/Web}
 port=${PORT:-8080}
 run=/tmp/discmaster-$port
 

@@ -3,7 +3,7 @@
 # http://127.0.0.1:8181/, runs the tests against it, stops it and prints "N passed, N failed" last.
 set -e
 here=$(cd "$(dirname "$0")" && pwd)
-web=$here/001_DiscMaster/src/DiscMaster/Web
+web=$here/src/DiscMaster/Web
 dotnet build -nologo -v q "$web/DiscMaster.Web.csproj"
 dotnet build -nologo -v q "$here/tests/DiscMaster.Tests/DiscMaster.Tests.csproj"
 
