@@ -7,7 +7,7 @@ namespace Extensions
 {
     public static class Graph
     {
-        public static List<Series> ToChartSeries(this Match result, SeriesChartType valuetype, SeriesChartType indextype)
+        public static List<Series> ToChartSeries(this Match match, SeriesChartType valuetype, SeriesChartType indextype)
         {
             var result_series = new List<Series>();
 
@@ -15,14 +15,14 @@ namespace Extensions
             series.MarkerSize = 5;
             series.MarkerStyle = MarkerStyle.Diamond;
             series.ChartType = indextype;
-            foreach (var hole in result.CourseLayout.Holes.OrderBy(h => h.number))
+            foreach (var hole in match.CourseLayout.Holes.OrderBy(h => h.number))
             {
                 series.Points.AddXY(hole.number, hole.par);
             }
 
             result_series.Add(series);
 
-            foreach (var playergroup in result.MatchResults.GroupBy(p => p.playerid))
+            foreach (var playergroup in match.MatchResults.GroupBy(p => p.playerid))
             { 
                 series = new Series(playergroup.First().Player.UserName);
                 series.MarkerSize = 7;
